@@ -24,6 +24,7 @@ internal sealed class _SmallBasicProgram {
                 Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"I'm glad you could join me for that...");
                 Microsoft.SmallBasic.Library.Program.Delay((Microsoft.SmallBasic.Library.Primitive)1000d);
                 Microsoft.SmallBasic.Library.TextWindow.WriteLine((Microsoft.SmallBasic.Library.Primitive)"Wasn't it... fun?");
+                break;
             }
             n += (Microsoft.SmallBasic.Library.Primitive)1d;
         }
